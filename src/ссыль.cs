@@ -27,9 +27,8 @@ public class ссыль : UnityEngine.MonoBehaviour
     /// <summary>
     /// Opens the url string when object with this script attached has been clicked on.
     /// </summary>
-    public virtual void OnMouseUp()
+    public virtual void OnMouseUpAsButton()
     {
-        // Unity calls this on release even when the pointer moved off after pressing.
         UnityEngine.Application.OpenURL(URL);
     }
 
